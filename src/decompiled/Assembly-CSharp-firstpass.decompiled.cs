@@ -2,6 +2,12 @@ using UnityEngine;
 
 public partial class controlHub : MonoBehaviour
 {
+	public GameObject tilt, button;
+
+	public float Horizontal, Vertical;
+
+	public bool reverse, rearBrakeOn;
+
 	private void Start()
 	{
 	}
