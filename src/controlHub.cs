@@ -1,6 +1,6 @@
 using UnityEngine;
 
-public partial class controlHub : MonoBehaviour
+public class controlHub : MonoBehaviour
 {
 	public GameObject tilt, button;
 
@@ -42,7 +42,7 @@ public partial class controlHub : MonoBehaviour
 
 	public void SetSteer_Up()
 	{
-		Horizontal = 0f - Time.deltaTime;
+		Horizontal = -Time.deltaTime;
 	}
 
 	public void Reverse_Down()
