@@ -35,9 +35,9 @@ public class controlHub : MonoBehaviour
 		Vertical = 0f;
 	}
 
-	public void SetSteer_Down(float ster)
+	public void SetSteer_Down(float steer)
 	{
-		Horizontal = ster + Time.deltaTime;
+		Horizontal = steer + Time.deltaTime;
 	}
 
 	public void SetSteer_Up()
